@@ -93,7 +93,7 @@ namespace Remindows.Command
 			{
 				if (WaitIdlingRadioButton.Checked) return WaitMode.Idling;
 				if (WaitFinishedRadioButton.Checked) return WaitMode.Finished;
-				return WaitMode.None;
+				return WaitMode.NoWait;
 			}
 			set
 			{

@@ -197,6 +197,8 @@ namespace Remindows
 		{
 			ForEach(item => item.Dispose());
 			base.Clear();
+			FilePath = "";
+			CommandName = "無題";
 		}
 	}
 }
