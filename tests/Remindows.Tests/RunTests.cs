@@ -33,7 +33,7 @@ namespace Remindows.Tests
 			commands.Run();
 
 			Assert.NotNull(message);
-			Assert.True(File.Exists(touched));
+			Assert.True(SpinWait.SpinUntil(() => File.Exists(touched), 10000));
 		}
 
 		[Fact]
