@@ -1,7 +1,5 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
-using Remindows.Properties;
 using Remindows.RmdJson;
 
 namespace Remindows.Command
@@ -30,14 +28,6 @@ namespace Remindows.Command
 		#endregion
 
 		#region -- Methods --
-
-		/// <summary>
-		/// アイコンのイメージを取得する
-		/// </summary>
-		public override Image GetIconImage()
-		{
-			return IconImage ?? ( IconImage = Resources.Url );
-		}
 
 		#region ToJson()
 
