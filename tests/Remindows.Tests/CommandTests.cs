@@ -29,6 +29,13 @@ namespace Remindows.Tests
 		}
 
 		[Fact]
+		public void FolderCommandMadeFromAPathNamesItsFolderWhileRunning()
+		{
+			var dir = TestUi.NewTempDir();
+			Assert.Equal(dir + " を開いています......", new RmdFolder(dir).ProgressMessage);
+		}
+
+		[Fact]
 		public void UrlOnTheClipboardBecomesAUrlCommand()
 		{
 			Clipboard.SetText(" https://example.com/page ");

@@ -47,6 +47,7 @@ namespace Remindows.Command
 		/// </summary>
 		/// <param name="folderPath">フォルダのパス</param>
 		public RmdFolder( string folderPath )
+			: base( folderPath )
 		{
 			this.CommandPath = folderPath;
 			this.SetDisplayName();
