@@ -43,7 +43,7 @@ namespace Remindows
             Icon = Properties.Resources.MainIcon;      //.ico
             MinimumSize = Size;
             var ver = Environment.OSVersion;
-            var v = ver.Platform == PlatformID.Win32NT && (ver.Version.Major >= 6 && ver.Version.Minor >= 2);
+            var v = ver.Platform == PlatformID.Win32NT && ver.Version >= new Version(6, 2);
             StoreAppToolStripButton.Visible = v;
             StoreAppToolStripMenuItem.Visible = v;
         }
@@ -501,6 +501,7 @@ namespace Remindows
                     Commands.Move(selIndex, mouseIndex);
                     FlowListBox.SelectedIndex = mouseIndex;
                     FlowListBox.EndUpdate();
+                    IsSaved = false;
                 }
                 DragPictureBox.Hide();
                 IsItemDrag = false;

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Remindows.Command;
 using Remindows.RmdJson;
@@ -92,6 +93,15 @@ namespace Remindows.Tests
 
 				Click(form, "OverwriteToolStripMenuItem");
 				Assert.Equal("three - Remindows", form.Text);
+
+				// ドラッグで並べ替えても未保存になる
+				list.SelectedIndex = 0;
+				typeof(MainForm).GetField("IsItemDrag", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+				var drop = list.PointToScreen(list.GetItemRectangle(1).Location);
+				typeof(MainForm).GetMethod("FlowListBox_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke(form, new object[] { list, new DragEventArgs(null, 0, drop.X + 1, drop.Y + 1, DragDropEffects.Move, DragDropEffects.Move) });
+				Assert.Equal(1, list.SelectedIndex);
+				Assert.Equal("*three - Remindows", form.Text);
 			}
 
 			Assert.Equal(new[] { "https://example.com/", "/bin/touch" }, ItemPaths(path));

@@ -2,6 +2,7 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Remindows.Command;
+using Remindows.Properties;
 using Remindows.RmdJson;
 using Xunit;
 
@@ -61,6 +62,22 @@ namespace Remindows.Tests
 
 			Assert.True(shown);
 			Assert.False(File.Exists(touched));
+
+			// 中断しない設定でも、後のコマンドが成功したときにエラーが表示される
+			Settings.Default.IsErrorStop = false;
+			try
+			{
+				shown = false;
+				TestUi.WhenShown(f => f.GetType().Name == "MessageBoxForm", f => { shown = true; f.Close(); });
+				commands.Run();
+
+				Assert.True(shown);
+				Assert.True(File.Exists(touched));
+			}
+			finally
+			{
+				Settings.Default.Reload();
+			}
 		}
 
 		[Fact]

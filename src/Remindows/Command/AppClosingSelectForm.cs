@@ -121,7 +121,7 @@ namespace Remindows.Command
             Icon = Properties.Resources.MainIcon;
 
             OperatingSystem os = Environment.OSVersion;
-            bool isWindows8 = os.Platform == PlatformID.Win32NT && os.Version.Major >= 6 && os.Version.Minor >= 2;
+            bool isWindows8 = os.Platform == PlatformID.Win32NT && os.Version >= new Version(6, 2);
             OnlyStoreAppCheckBox.Visible = isWindows8;
         }
         #endregion

@@ -183,8 +183,10 @@ namespace Remindows
 					worker.ReportProgress(progress, this[i].ProgressMessage);
 				}
 
-				if (!this[i].Run(false, worker, out errMsg))
+				if (!this[i].Run(false, worker, out var cmdErrMsg))
 				{
+					// 後のコマンドで上書きしないよう、エラーメッセージを追加する
+					errMsg += (errMsg.Length == 0 ? "" : "\n") + cmdErrMsg;
 					if (isErrorStop)
 					{
 						return;
