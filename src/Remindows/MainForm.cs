@@ -43,9 +43,9 @@ namespace Remindows
             Icon = Properties.Resources.MainIcon;      //.ico
             MinimumSize = Size;
             var ver = Environment.OSVersion;
-            var v = ver.Platform == PlatformID.Win32NT && ver.Version >= new Version(6, 2);
-            StoreAppToolStripButton.Visible = v;
-            StoreAppToolStripMenuItem.Visible = v;
+            var isWindows8 = ver.Platform == PlatformID.Win32NT && ver.Version >= new Version(6, 2);
+            StoreAppToolStripButton.Visible = isWindows8;
+            StoreAppToolStripMenuItem.Visible = isWindows8;
         }
 
         public MainForm(string filePath) : this()

@@ -121,11 +121,11 @@ namespace Remindows.Command
 		// 指定のアプリケーションで開くかどうか が変更されたとき
 		private void SpecifiedApplicationCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
-			var IsSpecifiedApplication = SpecifiedApplicationCheckBox.Checked;
-			AppIconPictureBox.Enabled = IsSpecifiedApplication;
-			AppTextBox.Enabled = IsSpecifiedApplication;
-			AppSelectButton.Enabled = IsSpecifiedApplication;
-			ArgumentsTextBox.Enabled = !IsSpecifiedApplication;
+			var isSpecifiedApplication = SpecifiedApplicationCheckBox.Checked;
+			AppIconPictureBox.Enabled = isSpecifiedApplication;
+			AppTextBox.Enabled = isSpecifiedApplication;
+			AppSelectButton.Enabled = isSpecifiedApplication;
+			ArgumentsTextBox.Enabled = !isSpecifiedApplication;
 		}
 
 		// [ アプリケーション選択 ] ボタンが押されたとき
@@ -180,16 +180,16 @@ namespace Remindows.Command
 		private void RunningAppToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			// アプリケーションの選択ウィンドウを表示する。
-			using (var Window = new RunningAppSelectForm
+			using (var form = new RunningAppSelectForm
 			{
 				IsMultiSelect = false,
 				CanAppClose = false,
 			})
 			{
-				if (Window.ShowDialog() == DialogResult.OK)
+				if (form.ShowDialog() == DialogResult.OK)
 				{
 					// ウィンドウで選択されたパスを画面に反映する。
-					OpeningApplication = Window.SelectedAppPath;
+					OpeningApplication = form.SelectedAppPath;
 				}
 			}
 		}

@@ -291,18 +291,18 @@ namespace Remindows.Command
 				var dataList = WindowData.GetAllWindowData();
 				foreach ( var data in dataList )
 				{
-					bool b = true;
+					bool isTarget = true;
 					switch ( ClosingMode )
 					{
 						case AppClosingMode.Specified:
-							b = data.ExePath.Equals( ExePath, StringComparison.OrdinalIgnoreCase );
+							isTarget = data.ExePath.Equals( ExePath, StringComparison.OrdinalIgnoreCase );
 							break;
 						case AppClosingMode.Contains:
-							b = ( !IsOnlyStoreApp || FileUtility.CheckStoreAppHost( data.ExePath ) ) && data.Title.Contains( WindowTitle );
+							isTarget = ( !IsOnlyStoreApp || FileUtility.CheckStoreAppHost( data.ExePath ) ) && data.Title.Contains( WindowTitle );
 							break;
 					}
 
-					if ( b )
+					if ( isTarget )
 					{
 						data.EndProcess( IsKill );
 						ret = true;
@@ -333,13 +333,13 @@ namespace Remindows.Command
 
 			IEnumVARIANT enumWindow = shellApp._NewEnum;
 
-			var threeArray = new object[1];
+			var fetchedWindows = new object[1];
 			var pFetchZero = IntPtr.Zero;
 
 			bool ret = false;
-			while ( enumWindow.Next( 1, threeArray, pFetchZero ) == 0 )
+			while ( enumWindow.Next( 1, fetchedWindows, pFetchZero ) == 0 )
 			{
-				dynamic targetWindow = threeArray[0];
+				dynamic targetWindow = fetchedWindows[0];
 				if ( targetWindow != null )
 				{
 					if ( targetWindow.FullName.Equals( ExplorerPath, StringComparison.OrdinalIgnoreCase ) )

@@ -151,7 +151,7 @@ namespace Remindows.Command.Window
             using (var bitmap = new Bitmap(1, 1))
             {
                 var g = Graphics.FromImage(bitmap);
-                var dummyContains = false;
+                var containsSelectWindow = false;
                 foreach (var window in allWindows)
                 {
                     var applicationNameLabel = "【" + window.ApplicationName + "】 ";
@@ -165,10 +165,10 @@ namespace Remindows.Command.Window
                     if (selectWindow != null && selectWindow.Handle == window.Handle)
                     {
                         WindowComboBox.SelectedItem = window;
-                        dummyContains = true;
+                        containsSelectWindow = true;
                     }
                 }
-                if (!dummyContains)
+                if (!containsSelectWindow)
                 {
                     WindowComboBox.SelectedIndex = -1;
                 }
