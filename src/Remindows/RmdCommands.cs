@@ -167,19 +167,18 @@ namespace Remindows
 		private void RunCommands(BackgroundWorker worker, out string errMsg)
 		{
 			errMsg = "";
-			bool isBackgroundWorkerNotNull = worker != null;
 			bool isErrorStop = Settings.Default.IsErrorStop;
 
 			for (int i = 0; i < Count; i++)
 			{
-				if (isBackgroundWorkerNotNull)
+				if (worker != null)
 				{
-					if (worker == null || worker.CancellationPending)
+					if (worker.CancellationPending)
 					{
 						return;
 					}
 
-					int progress = (int)((double)(100 * i) / Count);
+					int progress = 100 * i / Count;
 					worker.ReportProgress(progress, this[i].ProgressMessage);
 				}
 

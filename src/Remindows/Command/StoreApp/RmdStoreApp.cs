@@ -29,11 +29,9 @@ namespace Remindows.Command.StoreApp
 		{
 			get
 			{
-				string details = "アプリケーション名 : " + DisplayName
+				return "アプリケーション名 : " + DisplayName
 					+ "\n起動モード : " + (OpeningMode.Length == 0 ? "指定なし" : OpeningMode)
 					+ "\n引数 : " + Arguments;
-
-				return details;
 			}
 		}
 

@@ -182,7 +182,7 @@ namespace Remindows.Command.StoreApp
 
 		public string[] GetOpeningModes()
 		{
-			string path = @"Local Settings\Software\Microsoft\Windows\CurrentVersion\AppModel\Repository\Packages\" + PackageId;
+			string path = PackagesPath + @"\" + PackageId;
 			var modes = new List<string>();
 			try
 			{
