@@ -535,13 +535,13 @@ namespace Remindows
             e.Graphics.DrawImage(image ?? Resources.Error, prc);
 
             //文字列描画
-            var b = new SolidBrush((e.State & DrawItemState.Selected) != DrawItemState.Selected ? FlowListBox.ForeColor : e.ForeColor);
+            var textBrush = new SolidBrush((e.State & DrawItemState.Selected) != DrawItemState.Selected ? FlowListBox.ForeColor : e.ForeColor);
             string title = cmd.Description;
             var sz = e.Graphics.MeasureString(title, e.Font);
             var x = prc.Right + 7;
             var y = e.Bounds.Y + (FlowListBox.ItemHeight - (int)(sz.Height) + 1) / 2;
-            e.Graphics.DrawString(title, e.Font, b, x, y);
-            b.Dispose();
+            e.Graphics.DrawString(title, e.Font, textBrush, x, y);
+            textBrush.Dispose();
 
             //フォーカス枠
             e.DrawFocusRectangle();

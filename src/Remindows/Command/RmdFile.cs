@@ -299,7 +299,7 @@ namespace Remindows.Command
 		/// <returns>編集に成功した場合はtrue。</returns>
 		public override bool EditOption()
 		{
-			using ( var eft = new OptionEditForm()
+			using ( var form = new OptionEditForm()
 			{
 				CanAdministrator = File.Exists( CommandPath ) && CommandPath.EndsWith( ".exe", StringComparison.OrdinalIgnoreCase ),
 				IsAdministrator = IsAdmin,
@@ -311,13 +311,13 @@ namespace Remindows.Command
 				Wait = Wait,
 			} )
 			{
-				if ( eft.ShowDialog() == DialogResult.OK )
+				if ( form.ShowDialog() == DialogResult.OK )
 				{
-					IsAdmin = eft.IsAdministrator;
-					Arguments = eft.Arguments;
-					IsSpecifiedApp = eft.IsSpecifiedApplication;
-					OpeningApp = eft.OpeningApplication;
-					Wait = eft.Wait;
+					IsAdmin = form.IsAdministrator;
+					Arguments = form.Arguments;
+					IsSpecifiedApp = form.IsSpecifiedApplication;
+					OpeningApp = form.OpeningApplication;
+					Wait = form.Wait;
 					return true;
 				}
 			}
