@@ -211,8 +211,8 @@ namespace Remindows
 
         private void PasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var cmd = RmdClipboard.GetCommand();
-            AddListItems(cmd);
+            var cmds = RmdClipboard.GetCommand();
+            AddListItems(cmds);
         }
 
 
@@ -346,9 +346,9 @@ namespace Remindows
 
         private void GeneralSettingToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (var frm = new SettingForm())
+            using (var form = new SettingForm())
             {
-                if (frm.ShowDialog() == DialogResult.OK)
+                if (form.ShowDialog() == DialogResult.OK)
                 {
                     FlowListBox.Refresh();
                 }
@@ -427,8 +427,8 @@ namespace Remindows
 
         private void FlowListBox_MouseDown(object sender, MouseEventArgs e)
         {
-            bool IsNotRunFlow = FlowListBox.SelectedIndex != FlowListBox.Items.Count - 1;
-            if (e.Button == MouseButtons.Left && FlowListBox.Items.Count > 2 && IsNotRunFlow)
+            bool isNotRunFlow = FlowListBox.SelectedIndex != FlowListBox.Items.Count - 1;
+            if (e.Button == MouseButtons.Left && FlowListBox.Items.Count > 2 && isNotRunFlow)
             {
                 ChangeButtonEnabled();
                 IsItemDrag = true;
