@@ -495,7 +495,7 @@ namespace Remindows
                     mouseIndex = mouseIndex - 1;
                 }
 
-                if (selIndex != mouseIndex)
+                if (selIndex != mouseIndex && mouseIndex != ListBox.NoMatches)
                 {
                     FlowListBox.BeginUpdate();
                     Commands.Move(selIndex, mouseIndex);

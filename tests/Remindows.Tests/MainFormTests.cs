@@ -95,16 +95,27 @@ namespace Remindows.Tests
 				Assert.Equal("three - Remindows", form.Text);
 
 				// ドラッグで並べ替えても未保存になる
-				list.SelectedIndex = 0;
-				typeof(MainForm).GetField("IsItemDrag", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
-				var drop = list.PointToScreen(list.GetItemRectangle(1).Location);
-				typeof(MainForm).GetMethod("FlowListBox_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic)
-					.Invoke(form, new object[] { list, new DragEventArgs(null, 0, drop.X + 1, drop.Y + 1, DragDropEffects.Move, DragDropEffects.Move) });
+				void DragFirstTo(System.Drawing.Point point)
+				{
+					list.SelectedIndex = 0;
+					typeof(MainForm).GetField("IsItemDrag", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+					var drop = list.PointToScreen(point);
+					typeof(MainForm).GetMethod("FlowListBox_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic)
+						.Invoke(form, new object[] { list, new DragEventArgs(null, 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move) });
+				}
+				DragFirstTo(list.GetItemRectangle(1).Location + new System.Drawing.Size(1, 1));
 				Assert.Equal(1, list.SelectedIndex);
 				Assert.Equal("*three - Remindows", form.Text);
+				Click(form, "OverwriteToolStripMenuItem");
+
+				// 行のない余白に落としても何も変わらない
+				DragFirstTo(new System.Drawing.Point(1, list.ClientSize.Height - 2));
+				Assert.Equal(3, list.Items.Count);
+				Assert.Equal("three - Remindows", form.Text);
+				Click(form, "OverwriteToolStripMenuItem");
 			}
 
-			Assert.Equal(new[] { "https://example.com/", "/bin/touch" }, ItemPaths(path));
+			Assert.Equal(new[] { "/bin/touch", "https://example.com/" }, ItemPaths(path));
 		}
 
 		[Fact]
