@@ -434,6 +434,9 @@ namespace Remindows
                 IsItemDrag = true;
                 FlowListBox.AllowDrop = true;
                 FlowListBox.DoDragDrop(FlowListBox.SelectedItem, DragDropEffects.Move);
+                // リストの外で終わったドラッグや取り消したドラッグの後始末
+                IsItemDrag = false;
+                DragPictureBox.Hide();
             }
         }
 

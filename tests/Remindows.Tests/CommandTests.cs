@@ -33,6 +33,10 @@ namespace Remindows.Tests
 		{
 			var dir = TestUi.NewTempDir();
 			Assert.Equal(dir + " を開いています......", new RmdFolder(dir).ProgressMessage);
+
+			// 見つからないフォルダもパスで示す
+			var missing = Path.Combine(dir, "offline");
+			Assert.Equal(missing + " フォルダを開く", new RmdFolder(new FolderJson { CommandPath = missing, OpeningApp = "" }).Description);
 		}
 
 		[Fact]

@@ -132,6 +132,7 @@ namespace Remindows.Tests
 					new CommandJson { Url = new UrlJson { CommandPath = "https://example.com/", Arguments = "", OpeningApp = "" } },
 					new CommandJson { Window = new WindowJson { ExePath = "/usr/bin/xclock", WindowTitle = "xclock", WindowState = FormWindowState.Normal, IsLocationSetting = true, WindowRect = new System.Drawing.Rectangle(100, 80, 300, 200), IsTopWindow = true, IsContainingTitle = true, ContainingTitleText = "clock" } },
 					new CommandJson { AppClose = new AppClosingJson { ClosingMode = AppClosingMode.Contains, ExePath = "", WindowTitle = "clock", IsKill = true } },
+					new CommandJson { StoreApp = new StoreAppJson { ProgId = "AppXabsent", OpeningMode = "", Arguments = "" } },
 				},
 			};
 			Assert.True(json.Save(path));
@@ -143,7 +144,7 @@ namespace Remindows.Tests
 			Assert.True(commands.Save(true));
 
 			Assert.Equal(original, File.ReadAllText(path));
-			Assert.Equal(new[] { typeof(RmdFile), typeof(RmdFolder), typeof(RmdUrl), typeof(Command.Window.RmdWindow), typeof(RmdAppClose) }, commands.Select(cmd => cmd.GetType()));
+			Assert.Equal(new[] { typeof(RmdFile), typeof(RmdFolder), typeof(RmdUrl), typeof(Command.Window.RmdWindow), typeof(RmdAppClose), typeof(Command.StoreApp.RmdStoreApp) }, commands.Select(cmd => cmd.GetType()));
 		}
 
 		[Fact]

@@ -456,10 +456,11 @@ namespace Remindows.Command
 
 				try
 				{
-					process.Start();
+					bool isStarted = process.Start();
 
 					// 単体実行の場合、シェルではないので待機しない。
-					if ( !isSingleRun )
+					// 起動済みのプロセスに渡された場合も、待機するプロセスがない。
+					if ( !isSingleRun && isStarted )
 					{
 						switch ( Wait )
 						{

@@ -69,6 +69,10 @@ namespace Remindows.Command
 				var dirName = Path.GetFileName( this.CommandPath.TrimEnd( '\\' ) );
 				this.DisplayName = 0 < dirName.Length ? dirName : this.CommandPath;
 			}
+			else
+			{
+				this.DisplayName = this.CommandPath;
+			}
 		}
 
 		#endregion

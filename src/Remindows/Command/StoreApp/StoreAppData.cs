@@ -54,7 +54,8 @@ namespace Remindows.Command.StoreApp
 			if (StoreApps.TryGetValue(progId, out StoreAppData appData))
 				return appData;
 
-			return null;
+			// 見つからない場合も、保存するために ProgId は残す
+			return new StoreAppData() { ProgId = progId };
 		}
 		public static StoreAppData[] GetStoreApps()
 		{

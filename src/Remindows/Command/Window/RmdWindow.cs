@@ -264,6 +264,8 @@ namespace Remindows.Command.Window
 		{
 			CurrentProcessId = Process.GetCurrentProcess().Id;
 
+			foreach (var data in WindowDataList)
+				data.SourceProcess.Dispose();
 			WindowDataList.Clear();
 
 			using (var processes = new System.Management.ManagementClass("Win32_Process"))
@@ -305,19 +307,37 @@ namespace Remindows.Command.Window
 			if (pid == CurrentProcessId)
 				return true;
 
-			Process process = Process.GetProcessById(pid);
-			if (!process.Responding)
+			Process process;
+			try
+			{
+				process = Process.GetProcessById(pid);
+			}
+			catch (ArgumentException)
+			{
+				// 列挙中にプロセスが終了した
 				return true;
+			}
+			if (!process.Responding)
+			{
+				process.Dispose();
+				return true;
+			}
 
 			int textLen = NativeMethods.GetWindowTextLength(hWnd);
 			if (textLen == 0)
+			{
+				process.Dispose();
 				return true;
+			}
 
 			var sb = new System.Text.StringBuilder(textLen + 1);
 			NativeMethods.GetWindowText(hWnd, sb, sb.Capacity);
 
 			if (!ExePaths.TryGetValue(pid, out string exePath))
+			{
+				process.Dispose();
 				return true;
+			}
 
 			var data = new WindowData()
 			{

@@ -149,8 +149,8 @@ namespace Remindows.Command.Window
             var maxWidth = 0;
 
             using (var bitmap = new Bitmap(1, 1))
+            using (var g = Graphics.FromImage(bitmap))
             {
-                var g = Graphics.FromImage(bitmap);
                 var containsSelectWindow = false;
                 foreach (var window in allWindows)
                 {
